@@ -52,6 +52,7 @@ namespace torrelio
             string[] cols = DbUtil.select("select * from t_furyo where false").Columns.Cast<DataColumn>()
                 .Select(col => col.ColumnName).Where(name => name != "den_no").ToArray();
             string[] prms = cols.Select((name, i) => "@p" + (i + 1)).ToArray();
+            // @p0 は不良品番号（追加では max + 1 を使う）
             object[] values = new object[] { 0L }.Concat(cols.Select(name => input(name).Value)).ToArray();
             if (input("den_no").Value == "")
             {
