@@ -49,6 +49,10 @@ namespace torrelio.Tests
                 Assert.Equal("20261214", input("hasei_ymd").Value);
                 Assert.Equal("2026/12/14", ((BaseTextBox)input("hasei_ymd")).Text);
             }
+            // 入力中は MaxLength（8）に収まる yyyyMMdd で見せる
+            form.Show();
+            ((BaseTextBox)input("hasei_ymd")).Focus();
+            Assert.Equal("20261214", ((BaseTextBox)input("hasei_ymd")).Text);
 
             input("sagyo_den_no").Value = "12a";
             Assert.Throws<System.Exception>(() => input("sagyo_den_no").check());

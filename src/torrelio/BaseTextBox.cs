@@ -80,6 +80,13 @@ namespace torrelio
             }
         }
 
+        // Day は入力中 yyyyMMdd で見せる（MaxLength は 8）
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (TextKind == ControlUtil.TextKinds.Day) Text = Value;
+        }
+
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);

@@ -27,7 +27,10 @@ namespace torrelioCommon
                 dlg.Controls.Add(content);
                 dlg.Controls.Add(ok);
                 dlg.AcceptButton = ok;
-                return dlg.ShowDialog(owner) == DialogResult.OK;
+                bool selected = dlg.ShowDialog(owner) == DialogResult.OK;
+                // 呼び出し元が content の選択を読むので、dlg と一緒に破棄しない
+                dlg.Controls.Remove(content);
+                return selected;
             }
         }
     }
