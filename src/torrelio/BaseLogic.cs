@@ -7,7 +7,6 @@ namespace torrelio
     // 入力コントロール（BaseTextBox, BaseComboBox）の共通部分
     public interface IInputControl
     {
-        string Name { get; }
         string Value { get; set; }
         string DefaultValue { get; }
         bool StaticMode { get; }
